@@ -104,11 +104,15 @@ namespace libteryt
 
 					var securityBindingElement = SecurityBindingElement.CreateUserNameOverTransportBindingElement();
 					securityBindingElement.DefaultAlgorithmSuite = SecurityAlgorithmSuite.Default;
+#if NETFRAMEWORK
 					securityBindingElement.SetKeyDerivation(true);
+#endif
 					securityBindingElement.IncludeTimestamp = true;
 					securityBindingElement.MessageSecurityVersion = MessageSecurityVersion.WSSecurity11WSTrustFebruary2005WSSecureConversationFebruary2005WSSecurityPolicy11BasicSecurityProfile10;
 					securityBindingElement.LocalClientSettings.DetectReplays = false;
+#if NETFRAMEWORK
 					securityBindingElement.LocalServiceSettings.DetectReplays = false;
+#endif
 
 					var encodingBindingElement = new TextMessageEncodingBindingElement();
 					encodingBindingElement.MessageVersion = MessageVersion.Soap11WSAddressing10;

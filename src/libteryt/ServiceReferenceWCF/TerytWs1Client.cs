@@ -17,6 +17,7 @@ namespace libteryt.ServiceReferenceWCF {
         public TerytWs1Client() {
         }
 
+#if NETFRAMEWORK
         /// <summary>
         ///   Initializes a new instance of the <see cref="TerytWs1Client"/> class.
         /// </summary>
@@ -43,6 +44,7 @@ namespace libteryt.ServiceReferenceWCF {
                 base(endpointConfigurationName, remoteAddress) {
         }
         
+#endif
         /// <summary>
         ///   Initializes a new instance of the <see cref="TerytWs1Client"/> class.
         /// </summary>
