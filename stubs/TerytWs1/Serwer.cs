@@ -48,7 +48,8 @@ namespace TerytWs1
 			return app;
 		}
 
-		// certyfikat samopodpisany dla localhost, zapisany w pliku i używany ponownie przy kolejnym uruchomieniu
+		// certyfikat samopodpisany dla localhost, zapisany w pliku i używany ponownie przy kolejnym uruchomieniu;
+		// własna nazwa podmiotu, aby łańcuch nie pomylił go z innym zaufanym certyfikatem CN=localhost
 		public static X509Certificate2 Certyfikat(IConfiguration ustawienia)
 		{
 			var plik = Path.Combine(AppContext.BaseDirectory, ustawienia["Certyfikat"] ?? "localhost.pfx");
@@ -57,7 +58,7 @@ namespace TerytWs1
 			{
 				using (var klucz = RSA.Create(2048))
 				{
-					var zadanie = new CertificateRequest("CN=localhost", klucz, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+					var zadanie = new CertificateRequest("CN=localhost, OU=" + Guid.NewGuid().ToString("N"), klucz, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
 					var nazwy = new SubjectAlternativeNameBuilder();
 
 					nazwy.AddDnsName("localhost");
