@@ -14,7 +14,7 @@ namespace libteryt.Tests
 	// zastępstwo usługi TerytWs1 (stubs/TerytWs1) uruchomione w procesie testów, z zaufanym certyfikatem
 	public class Zastepstwo : IDisposable
 	{
-		public readonly WebApplication App;
+		private readonly WebApplication _app;
 
 		public readonly string Adres;
 
@@ -22,10 +22,10 @@ namespace libteryt.Tests
 
 		public Zastepstwo()
 		{
-			App = Utworz(out Adres);
-			_certyfikat = Serwer.Certyfikat(App.Configuration);
+			_app = Utworz(out Adres);
+			_certyfikat = Serwer.Certyfikat(_app.Configuration);
 			Serwer.Zaufaj(_certyfikat);
-			App.StartAsync().GetAwaiter().GetResult();
+			_app.StartAsync().GetAwaiter().GetResult();
 		}
 
 		public static int WolnyPort()
@@ -52,7 +52,7 @@ namespace libteryt.Tests
 				magazyn.Remove(_certyfikat);
 			}
 
-			App.StopAsync().GetAwaiter().GetResult();
+			_app.StopAsync().GetAwaiter().GetResult();
 		}
 	}
 
