@@ -119,7 +119,8 @@ namespace TerytWs1
 
 			var dataStanu = XmlConvert.ToDateTime((string)zadanie.Descendants(Tempuri + "DataStanu").First(), XmlDateTimeSerializationMode.Unspecified);
 			var plik = Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, ustawienia["Dane"] ?? "Dane"), katalog[0] + ".*").Single();
-			var nazwa = katalog[1] + dataStanu.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+			var data = dataStanu.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+			var nazwa = katalog[1] + data;
 			var zip = new MemoryStream();
 
 			using (var archiwum = new ZipArchive(zip, ZipArchiveMode.Create, true))
@@ -129,7 +130,7 @@ namespace TerytWs1
 
 			await Odpowiedz(kontekst, operacja,
 				new XElement(TerytUslugaWs1 + "nazwa_pliku", nazwa + ".zip"),
-				new XElement(TerytUslugaWs1 + "opis", "Katalog " + katalog[0] + " na dzień " + dataStanu.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture)),
+				new XElement(TerytUslugaWs1 + "opis", "Katalog " + katalog[0] + " na dzień " + data),
 				new XElement(TerytUslugaWs1 + "plik_zawartosc", Convert.ToBase64String(zip.ToArray())));
 		}
 
