@@ -51,7 +51,7 @@ namespace libteryt
 
 		private static void InternalFinalize()
 		{
-			if (_isInitialized == false)
+			if (_isInitialized == false && _channelFactory == null)
 			{
 				return;
 			}
@@ -142,6 +142,8 @@ namespace libteryt
 
 						if (channel.CzyZalogowany() == false)
 						{
+							InternalFinalize();
+
 							return -2;	// błąd autoryzacji
 						}
 					}
@@ -189,10 +191,12 @@ namespace libteryt
 			PobierzKatalogCallback callback)
 		{
 			var isInitialized = false;
+			ChannelFactory<ITerytWs1> channelFactory = null;
 
 			lock (_lock)
 			{
 				isInitialized = _isInitialized;
+				channelFactory = _channelFactory;
 			}
 
 			if (isInitialized == false)
@@ -204,7 +208,7 @@ namespace libteryt
 
 			try
 			{
-				channel = _channelFactory.CreateChannel();
+				channel = channelFactory.CreateChannel();
 				
 				DateTime dateXsd;
 				
@@ -263,6 +267,10 @@ namespace libteryt
 				}
 
 				return -200;	// parsowanie daty nie powiodło się
+			}
+			catch
+			{
+				return -400;	// wystąpił nieoczekiwany błąd
 			}
 			finally
 			{

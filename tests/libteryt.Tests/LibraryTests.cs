@@ -148,6 +148,23 @@ namespace libteryt.Tests
 		}
 
 		[Fact]
+		public async Task PobierzKatalogGdySerwerNiedostepnyZwraca400()
+		{
+			string adres;
+
+			using (var app = Zastepstwo.Utworz(out adres))
+			{
+				await app.StartAsync();
+
+				Assert.Equal(0, Library.TerytInitialize("TestPubliczny", "1234abcd", adres));
+
+				await app.StopAsync();
+
+				Assert.Equal(-400, Library.PobierzKatalog(1, "2026-01-01", nazwa_pliku => { }));
+			}
+		}
+
+		[Fact]
 		public void TerytFinalizeZamykaPolaczenie()
 		{
 			Assert.Equal(0, Library.TerytInitialize("TestPubliczny", "1234abcd", _zastepstwo.Adres));
